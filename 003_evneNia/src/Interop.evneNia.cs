@@ -79,6 +79,43 @@ namespace evneNia {
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }
+        
+        /// <summary>
+        /// Unadvises every sink still listed and releases the connection point, if Init found one.
+        /// </summary>
+        public void Finalize() {
+            if ((m_ConnectionPoint != null)) {
+                for (int i = 0; (i < m_aEventSinkHelpers.Count); i++) {
+                    m_ConnectionPoint.Unadvise(((_DfjcaControlEvents_SinkHelper)(m_aEventSinkHelpers[i])).m_dwCookie);
+                }
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Shares its IID with _DfjcaControl; CoClass lets new create vallemexControlClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(vallemexControlClass))]
+    [System.Runtime.InteropServices.GuidAttribute("0C44CE13-3FBE-4BD2-822F-C296D217DC16")]
+    public interface vallemexControl : _DfjcaControl {
+    }
+    
+    /// <summary>
+    /// The control's source interface; its GUID is the one _DfjcaControlEvents_EventProvider looks up.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4096)))]
+    [System.Runtime.InteropServices.GuidAttribute("459929A7-6A0B-4E21-93AF-A53B86315311")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DfjcaControlEvents {
+    }
+    
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DfjcaControlEvents), typeof(_DfjcaControlEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(16)))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _DfjcaControlEvents_Event {
     }
     
     /// <summary>

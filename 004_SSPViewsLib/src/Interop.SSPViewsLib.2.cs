@@ -395,4 +395,19 @@ namespace SSPViewsLib {
     /// </summary>
     [ComVisible(false)]
     public delegate void _DSSPViewsEvents_MyEvent4EventHandler([MarshalAs(UnmanagedType.BStr)] string eventData);
+
+    /// <summary>
+    /// Shares its IID with _DSSPViews; CoClass lets new create SSPViewsClass.
+    /// </summary>
+    [ComImport]
+    [CoClass(typeof(SSPViewsClass))]
+    [Guid("4E56DC43-DC41-4A7F-9660-624F2268CF41")]
+    public interface SSPViews : _DSSPViews {
+    }
+
+    [ComEventInterface(typeof(_DSSPViewsEvents), typeof(_DSSPViewsEvents_EventProvider))]
+    [TypeLibType(16)]
+    [ComVisible(false)]
+    public interface _DSSPViewsEvents_Event {
+    }
 }
