@@ -204,6 +204,8 @@ namespace VELTETIX
         public Dictionary<string, string> LO_GetSignInfo()
         {
             Dictionary<string, string> info = new Dictionary<string, string>();
+            info.Add("CertName", CertName);
+            info.Add("CertSerial", CertSerial);
             return info;
         }
     }
