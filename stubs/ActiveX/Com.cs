@@ -50,7 +50,7 @@ namespace ActiveXStandIn
         private static void EndInit(AxHost __instance)
         {
             Func<object> create;
-            if (instance.GetValue(__instance) == null && controls.TryGetValue((Guid)clsid.GetValue(__instance), out create))
+            if (controls.TryGetValue((Guid)clsid.GetValue(__instance), out create))
             {
                 instance.SetValue(__instance, create());
                 attachInterfaces.Invoke(__instance, null);

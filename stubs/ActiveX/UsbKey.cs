@@ -24,7 +24,7 @@ namespace ActiveXStandIn
             {
                 return false;
             }
-            key = new X509Certificate2(path, "", X509KeyStorageFlags.Exportable);
+            key = new X509Certificate2(path, "");
             return true;
         }
 
