@@ -2,7 +2,8 @@
 // the ActiveX control (EndInit does nothing, AttachInterfaces is never called) and can't make the
 // control's window. Install patches System.Windows.Forms.AxHost with Harmony so that EndInit puts
 // the stand-in for the wrapper's CLSID where GetOcx finds it and calls the wrapper's own
-// AttachInterfaces, CreateHandle makes a plain empty window, and Dispose keeps a stand-in away
+// AttachInterfaces, CreateHandle makes a plain empty window, WndProc has Control paint it (Mono's
+// AxHost leaves WM_PAINT undone, so the window stays black), and Dispose keeps a stand-in away
 // from Marshal.ReleaseComObject.
 using System;
 using System.Collections.Generic;
@@ -26,6 +27,10 @@ namespace ActiveXStandIn
         private static readonly MethodInfo attachInterfaces = AccessTools.Method(typeof(AxHost), "AttachInterfaces");
         private static readonly Action<Control> controlCreateHandle =
             AccessTools.MethodDelegate<Action<Control>>(AccessTools.Method(typeof(Control), "CreateHandle"), null, false, null);
+        private delegate void WndProcHandler(Control control, ref Message m);
+        private static readonly WndProcHandler controlWndProc =
+            AccessTools.MethodDelegate<WndProcHandler>(AccessTools.Method(typeof(Control), "WndProc"), null, false, null);
+        private const int WM_PAINT = 0x000F;
         private static bool installed;
 
         /// <summary>
@@ -42,6 +47,7 @@ namespace ActiveXStandIn
                 Harmony harmony = new Harmony("ActiveXStandIn");
                 harmony.Patch(AccessTools.Method(typeof(AxHost), "EndInit"), postfix: new HarmonyMethod(typeof(Com), nameof(EndInit)));
                 harmony.Patch(AccessTools.Method(typeof(AxHost), "CreateHandle"), prefix: new HarmonyMethod(typeof(Com), nameof(CreateHandle)));
+                harmony.Patch(AccessTools.Method(typeof(AxHost), "WndProc"), prefix: new HarmonyMethod(typeof(Com), nameof(WndProc)));
                 harmony.Patch(AccessTools.Method(typeof(AxHost), "Dispose", new[] { typeof(bool) }), prefix: new HarmonyMethod(typeof(Com), nameof(Dispose)));
                 installed = true;
             }
@@ -60,6 +66,16 @@ namespace ActiveXStandIn
         private static bool CreateHandle(AxHost __instance)
         {
             controlCreateHandle(__instance);
+            return false;
+        }
+
+        private static bool WndProc(AxHost __instance, ref Message m)
+        {
+            if (m.Msg != WM_PAINT)
+            {
+                return true;
+            }
+            controlWndProc(__instance, ref m);
             return false;
         }
 
