@@ -50,7 +50,10 @@ namespace VELTETIX
                 // the namespace breaks the lookup.
                 using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(string.Format("{0}.{1}", type.Namespace, "ca.bmp")))
                 {
-                    image = Image.FromStream(stream);
+                    // The image reads its stream for as long as it lives, so it gets a copy that stays open.
+                    MemoryStream copy = new MemoryStream();
+                    stream.CopyTo(copy);
+                    image = Image.FromStream(copy);
                 }
 
                 return image;
