@@ -3,14 +3,13 @@ namespace SSPViewsLib {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType(4096) is the Dispatchable flag, and InterfaceType(2) makes this a pure
-    /// dispinterface. Every call is late-bound through IDispatch::Invoke by DispId, so a member's
-    /// name and its position in this interface don't matter, but each DispId must match the
-    /// control's type library exactly.
+    /// FDispatchable and InterfaceIsIDispatch make this a pure dispinterface. Every call is
+    /// late-bound through IDispatch::Invoke by DispId, so a member's name and its position in this
+    /// interface don't matter, but each DispId must match the control's type library exactly.
     /// </summary>
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("4E56DC43-DC41-4A7F-9660-624F2268CF41")]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface _DSSPViews {
         /// <summary>
@@ -345,9 +344,9 @@ namespace SSPViewsLib {
         void AboutBox();
     }
 
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("2F283141-0275-45EF-B75D-716C2E90B860")]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface _DSSPViewsEvents {
         /// <summary>
@@ -406,7 +405,7 @@ namespace SSPViewsLib {
     }
 
     [ComEventInterface(typeof(_DSSPViewsEvents), typeof(_DSSPViewsEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _DSSPViewsEvents_Event {
     }

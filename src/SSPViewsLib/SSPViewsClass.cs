@@ -3,7 +3,7 @@ namespace SSPViewsLib {
     /// SSPViewsClass 的封装类
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(34)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.ComSourceInterfaces("SSPViewsLib._DSSPViewsEvents\0\0")]
     [System.Runtime.InteropServices.Guid("3BC4CE27-D7BF-469D-A4A4-EC150617707C")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -106,14 +106,14 @@ namespace evneNia {
     /// The control's source interface; its GUID is the one _DfjcaControlEvents_EventProvider looks up.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("459929A7-6A0B-4E21-93AF-A53B86315311")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DfjcaControlEvents {
     }
     
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DfjcaControlEvents), typeof(_DfjcaControlEvents_EventProvider))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface _DfjcaControlEvents_Event {
     }
@@ -125,7 +125,7 @@ namespace evneNia {
     /// order here do not matter to it. Renumbering breaks calls; reordering does not.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("0C44CE13-3FBE-4BD2-822F-C296D217DC16")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DfjcaControl {

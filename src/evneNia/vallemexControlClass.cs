@@ -2,14 +2,14 @@ namespace evneNia {
 
     /// <summary>
     /// COM class wrapper for the key control. The runtime creates the object by this Guid, so the
-    /// Guid must match the registered class or creation fails. ClassInterface(0) means no class
+    /// Guid must match the registered class or creation fails. ClassInterfaceType.None means no class
     /// interface is generated, so callers reach members through the implemented interfaces. The
     /// ComSourceInterfaces string is a list of event interface names ending in two null characters;
     /// the runtime parses it that way.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("evneNia._DfjcaControlEvents\0\0")]
     [global::System.Runtime.InteropServices.Guid("414C56EC-7370-48F1-9FB4-AF4A40526463")]
     public class vallemexControlClass : _DfjcaControl, vallemexControl, _DfjcaControlEvents_Event {
