@@ -27,12 +27,10 @@ namespace SSPViewsLib
         /// </summary>
         private void Init()
         {
-            IConnectionPoint connectionPoint = null;
             // Interface id of the notification interface, used to pick the matching connection
             // point from the container.
-            Guid oif = new Guid(new byte[] { 0x41, 0x31, 40, 0x2f, 0x75, 2, 0xef, 0x45, 0xb7, 0x5d, 0x71, 0x6c, 0x2e, 0x90, 0xb8, 0x60 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref oif, out connectionPoint);
-            m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            Guid oif = typeof(_DSSPViewsEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref oif, out m_ConnectionPoint);
             // A fresh list replaces the null left by the last remove.
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -49,11 +47,9 @@ namespace SSPViewsLib
                     Init();
                 }
                 _DSSPViewsEvents_SinkHelper helper = new _DSSPViewsEvents_SinkHelper();
-                int dwCookie = 0;
                 // Advise comes before the list add; if it throws, the helper is never listed and
                 // nothing needs undoing.
-                m_ConnectionPoint.Advise(helper, out dwCookie);
-                helper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MyEvent1Delegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -113,9 +109,7 @@ namespace SSPViewsLib
                     Init();
                 }
                 _DSSPViewsEvents_SinkHelper helper = new _DSSPViewsEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(helper, out dwCookie);
-                helper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MyEvent2Delegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -167,9 +161,7 @@ namespace SSPViewsLib
                     Init();
                 }
                 _DSSPViewsEvents_SinkHelper helper = new _DSSPViewsEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(helper, out dwCookie);
-                helper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MyEvent3Delegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -221,9 +213,7 @@ namespace SSPViewsLib
                     Init();
                 }
                 _DSSPViewsEvents_SinkHelper helper = new _DSSPViewsEvents_SinkHelper();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(helper, out dwCookie);
-                helper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MyEvent4Delegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }

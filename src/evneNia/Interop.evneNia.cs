@@ -49,14 +49,8 @@ namespace evneNia {
         /// m_ConnectionPoint nor the sink list is assigned.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            // Guid(byte[]) needs exactly 16 bytes and throws ArgumentException otherwise. The
-            // bytes follow the GUID's in-memory layout, which for the first three fields differs
-            // from the order of its string form, so editing this array does not map one-to-one
-            // onto the text of a GUID.
-            System.Guid g = new System.Guid(new byte[] { 167, 41, 153, 69, 11, 106, 33, 78, 147, 175, 165, 59, 134, 49, 83, 17 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            System.Guid g = typeof(_DfjcaControlEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
             // Created only after the lookup succeeds, so a non-null list also means a connection
             // point was found.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
