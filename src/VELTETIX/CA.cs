@@ -44,7 +44,6 @@ namespace VELTETIX
         {
             get
             {
-                Image image = null;
                 Type type = MethodBase.GetCurrentMethod().DeclaringType;
                 // The resource name is the declaring type's namespace plus "ca.bmp", so renaming
                 // the namespace breaks the lookup.
@@ -53,10 +52,8 @@ namespace VELTETIX
                     // The image reads its stream for as long as it lives, so it gets a copy that stays open.
                     MemoryStream copy = new MemoryStream();
                     stream.CopyTo(copy);
-                    image = Image.FromStream(copy);
+                    return Image.FromStream(copy);
                 }
-
-                return image;
             }
         }
 
@@ -92,34 +89,29 @@ namespace VELTETIX
         public bool LoadDoc(string filePath)
         {
             // ImportDocFile reports success as 0.
-            short ret = frm.veltetix.ImportDocFile(filePath);
-            return ret == 0;
+            return frm.veltetix.ImportDocFile(filePath) == 0;
         }
 
         public int GetSealCount()
         {
-            int count = frm.veltetix.GetStampCount();
-            return count;
+            return frm.veltetix.GetStampCount();
         }
 
         public bool Save(string nFilePath)
         {
             // SaveSSP reports success as non-zero, the opposite of ImportDocFile.
-            int ret = frm.veltetix.SaveSSP(nFilePath);
-            return ret != 0;
+            return frm.veltetix.SaveSSP(nFilePath) != 0;
         }
 
 
         public Dictionary<string, string> GetSignInfo(int index)
         {
-            Dictionary<string, string> info = new Dictionary<string, string>();
-            return info;
+            return new Dictionary<string, string>();
         }
 
         public string GetSignList()
         {
-            string s = "";
-            return s;
+            return "";
         }
 
         public bool SupportLO
