@@ -51,11 +51,11 @@ namespace SSPViewsLib
         /// <summary>
         /// The text value from the component is passed to the handler unchanged.
         /// </summary>
-        public void MyEvent4(string a)
+        public void MyEvent4(string eventData)
         {
             if (m_MyEvent4Delegate != null)
             {
-                m_MyEvent4Delegate(a);
+                m_MyEvent4Delegate(eventData);
                 return;
             }
         }
