@@ -18,8 +18,8 @@ namespace ActiveXStandIn
     {
         private static readonly Dictionary<Guid, Func<object>> controls = new Dictionary<Guid, Func<object>>
         {
-            { new Guid("3bc4ce27-d7bf-469d-a4a4-ec150617707c"), () => new Dispatch(typeof(SSPViewsLib._DSSPViews), new Viewer()).GetTransparentProxy() },
-            { new Guid("414c56ec-7370-48f1-9fb4-af4a40526463"), () => new Dispatch(typeof(evneNia._DfjcaControl), new UsbKey()).GetTransparentProxy() },
+            { typeof(SSPViewsLib.SSPViewsClass).GUID, () => new Dispatch(typeof(SSPViewsLib._DSSPViews), new Viewer()).GetTransparentProxy() },
+            { typeof(evneNia.vallemexControlClass).GUID, () => new Dispatch(typeof(evneNia._DfjcaControl), new UsbKey()).GetTransparentProxy() },
         };
 
         private static readonly FieldInfo clsid = AccessTools.Field(typeof(AxHost), "clsid");
