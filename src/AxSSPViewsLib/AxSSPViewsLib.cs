@@ -118,9 +118,7 @@ namespace AxSSPViewsLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveSSP_Web", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetValue;
-            pRetValue = this.ocx.SaveSSP_Web();
-            return pRetValue;
+            return this.ocx.SaveSSP_Web();
         }
         
         public virtual void Login(string strUser, string strPwd) {
@@ -166,9 +164,7 @@ namespace AxSSPViewsLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrintTotal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetValue;
-            pRetValue = this.ocx.GetPrintTotal();
-            return pRetValue;
+            return this.ocx.GetPrintTotal();
         }
         
         public virtual void SetStamp_W(string strSsiFile, short sWidth, short sHeight, string caname, string cert, string strEndDate, string strStampTime) {
@@ -182,9 +178,7 @@ namespace AxSSPViewsLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastSealPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetValue;
-            pRetValue = this.ocx.GetLastSealPos();
-            return pRetValue;
+            return this.ocx.GetLastSealPos();
         }
         
         public virtual void SetPagesCountToShow(int iNum) {
@@ -237,27 +231,21 @@ namespace AxSSPViewsLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifySign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetValue;
-            pRetValue = this.ocx.VerifySign(strData, strSign, strCer);
-            return pRetValue;
+            return this.ocx.VerifySign(strData, strSign, strCer);
         }
         
         public virtual int StampPs(string strSId) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StampPs", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetValue;
-            pRetValue = this.ocx.StampPs(strSId);
-            return pRetValue;
+            return this.ocx.StampPs(strSId);
         }
         
         public virtual int IsDocLoaded() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsDocLoaded", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetValue;
-            pRetValue = this.ocx.IsDocLoaded();
-            return pRetValue;
+            return this.ocx.IsDocLoaded();
         }
         
         public virtual void CallBtn(string strBtn) {
@@ -271,36 +259,28 @@ namespace AxSSPViewsLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveSSP_Ps", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetValue;
-            pRetValue = this.ocx.SaveSSP_Ps(strFile);
-            return pRetValue;
+            return this.ocx.SaveSSP_Ps(strFile);
         }
         
         public virtual int SaveSSP_WebPfx(string strPfx, string strPwd) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveSSP_WebPfx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetValue;
-            pRetValue = this.ocx.SaveSSP_WebPfx(strPfx, strPwd);
-            return pRetValue;
+            return this.ocx.SaveSSP_WebPfx(strPfx, strPwd);
         }
         
         public virtual string CallPsFunc(string strFunc) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CallPsFunc", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetValue;
-            pRetValue = this.ocx.CallPsFunc(strFunc);
-            return pRetValue;
+            return this.ocx.CallPsFunc(strFunc);
         }
         
         public virtual string Do(string strFunc) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Do", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetValue;
-            pRetValue = this.ocx.Do(strFunc);
-            return pRetValue;
+            return this.ocx.Do(strFunc);
         }
         
         /// <summary>
@@ -311,9 +291,7 @@ namespace AxSSPViewsLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportDocFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short pRetValue;
-            pRetValue = this.ocx.ImportDocFile(strFile);
-            return pRetValue;
+            return this.ocx.ImportDocFile(strFile);
         }
         
         /// <summary>
@@ -324,9 +302,7 @@ namespace AxSSPViewsLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveFileToBase64StringDataAndCheckCertId", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetValue;
-            pRetValue = this.ocx.SaveFileToBase64StringDataAndCheckCertId(strCertId);
-            return pRetValue;
+            return this.ocx.SaveFileToBase64StringDataAndCheckCertId(strCertId);
         }
         
         /// <summary>
@@ -337,9 +313,7 @@ namespace AxSSPViewsLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenFileByBase64StringData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetValue;
-            pRetValue = this.ocx.OpenFileByBase64StringData(strFileType, str64);
-            return pRetValue;
+            return this.ocx.OpenFileByBase64StringData(strFileType, str64);
         }
         
         public virtual void SetStamp2_Web(string strSsiFile, short sWidth, short sHeight, string caname, string cert, int iPageNo, int iX, int iY) {
@@ -353,9 +327,7 @@ namespace AxSSPViewsLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveFileToBase64StringData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetValue;
-            pRetValue = this.ocx.SaveFileToBase64StringData();
-            return pRetValue;
+            return this.ocx.SaveFileToBase64StringData();
         }
         
         public virtual void SetRemoteServer(string strUrl) {
@@ -390,9 +362,7 @@ namespace AxSSPViewsLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetValue;
-            pRetValue = this.ocx.LoadFile(pdfFilePath);
-            return pRetValue;
+            return this.ocx.LoadFile(pdfFilePath);
         }
         
         public virtual void Exit() {
@@ -406,9 +376,7 @@ namespace AxSSPViewsLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetValue;
-            pRetValue = this.ocx.ReadFile(pdfFilePath);
-            return pRetValue;
+            return this.ocx.ReadFile(pdfFilePath);
         }
         
         public virtual void SetStamp(string stampPath, short sWidth, short sHeight, string caname, string cert) {
@@ -426,18 +394,14 @@ namespace AxSSPViewsLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetStamp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetValue;
-            pRetValue = this.ocx.GetStamp(sindex);
-            return pRetValue;
+            return this.ocx.GetStamp(sindex);
         }
         
         public virtual short GetStampCount() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetStampCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short pRetValue;
-            pRetValue = this.ocx.GetStampCount();
-            return pRetValue;
+            return this.ocx.GetStampCount();
         }
         
         public virtual void SavaFile() {
@@ -482,9 +446,7 @@ namespace AxSSPViewsLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HttpRead", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetValue;
-            pRetValue = this.ocx.HttpRead(url);
-            return pRetValue;
+            return this.ocx.HttpRead(url);
         }
         
         public virtual void PrintFile() {
@@ -505,27 +467,21 @@ namespace AxSSPViewsLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenSSP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetValue;
-            pRetValue = this.ocx.OpenSSP(strFile);
-            return pRetValue;
+            return this.ocx.OpenSSP(strFile);
         }
         
         public virtual int SaveSSP(string strFile) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveSSP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetValue;
-            pRetValue = this.ocx.SaveSSP(strFile);
-            return pRetValue;
+            return this.ocx.SaveSSP(strFile);
         }
         
         public virtual string GetLastSavedData() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastSavedData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetValue;
-            pRetValue = this.ocx.GetLastSavedData();
-            return pRetValue;
+            return this.ocx.GetLastSavedData();
         }
         
         public virtual void SetPrintSeal(int bPrint) {
@@ -546,27 +502,21 @@ namespace AxSSPViewsLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetValue;
-            pRetValue = this.ocx.GetVersion();
-            return pRetValue;
+            return this.ocx.GetVersion();
         }
         
         public virtual string GetSerial() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSerial", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetValue;
-            pRetValue = this.ocx.GetSerial();
-            return pRetValue;
+            return this.ocx.GetSerial();
         }
         
         public virtual string GetLastSavedSealsInfo() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastSavedSealsInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetValue;
-            pRetValue = this.ocx.GetLastSavedSealsInfo();
-            return pRetValue;
+            return this.ocx.GetLastSavedSealsInfo();
         }
         
         public virtual void SetStamp2(string stampPath, short sWidth, short sHeight, string caname, string cert, int iPageNo, int iX, int iY) {
@@ -594,9 +544,7 @@ namespace AxSSPViewsLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPostilCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short pRetValue;
-            pRetValue = this.ocx.GetPostilCount();
-            return pRetValue;
+            return this.ocx.GetPostilCount();
         }
         
         public virtual void SetWM(string strWM) {
@@ -617,9 +565,7 @@ namespace AxSSPViewsLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWW", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetValue;
-            pRetValue = this.ocx.GetWW();
-            return pRetValue;
+            return this.ocx.GetWW();
         }
         
         public virtual void SetPrintImg(int bPrint) {
@@ -633,9 +579,7 @@ namespace AxSSPViewsLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowPrintDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetValue;
-            pRetValue = this.ocx.ShowPrintDlg();
-            return pRetValue;
+            return this.ocx.ShowPrintDlg();
         }
         
         public virtual void SetStamp_Web(string strSsiFile, short sWidth, short sHeight, string caname, string cert) {

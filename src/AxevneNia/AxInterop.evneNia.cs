@@ -45,16 +45,14 @@ namespace AxevneNia {
                 // match the member being called.
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetUserInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_GetUserInfo(certID, infoType);
-            return retVal;
+            return ocx.SOF_GetUserInfo(certID, infoType);
         }
         
         public virtual bool SOF_ValidateCert(string cert) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_ValidateCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ocx.SOF_ValidateCert(cert);
-            return retVal;
+            return ocx.SOF_ValidateCert(cert);
         }
         
         /// <summary>
@@ -65,8 +63,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_SignData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_SignData(certID, inData, inDataLen);
-            return retVal;
+            return ocx.SOF_SignData(certID, inData, inDataLen);
         }
         
         /// <summary>
@@ -77,8 +74,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_VerifySignedData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ocx.SOF_VerifySignedData(cert, inData, inDataLen, signValue);
-            return retVal;
+            return ocx.SOF_VerifySignedData(cert, inData, inDataLen, signValue);
         }
         
         /// <summary>
@@ -89,32 +85,28 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_SignFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_SignFile(certID, inFile);
-            return retVal;
+            return ocx.SOF_SignFile(certID, inFile);
         }
         
         public virtual bool SOF_VerifySignedFile(string cert, string inFile, string signValue) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_VerifySignedFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ocx.SOF_VerifySignedFile(cert, inFile, signValue);
-            return retVal;
+            return ocx.SOF_VerifySignedFile(cert, inFile, signValue);
         }
         
         public virtual string SOF_EncryptData(string symmKey, string inData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_EncryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_EncryptData(symmKey, inData);
-            return retVal;
+            return ocx.SOF_EncryptData(symmKey, inData);
         }
         
         public virtual string SOF_DecryptData(string symmKey, string inData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_DecryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_DecryptData(symmKey, inData);
-            return retVal;
+            return ocx.SOF_DecryptData(symmKey, inData);
         }
         
         /// <summary>
@@ -125,8 +117,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_EncryptFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ocx.SOF_EncryptFile(symmKey, inFile, outFile);
-            return retVal;
+            return ocx.SOF_EncryptFile(symmKey, inFile, outFile);
         }
         
         /// <summary>
@@ -137,32 +128,28 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_DecryptFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ocx.SOF_DecryptFile(symmKey, inFile, outFile);
-            return retVal;
+            return ocx.SOF_DecryptFile(symmKey, inFile, outFile);
         }
         
         public virtual string SOF_PubKeyEncrypt(string cert, string inData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_PubKeyEncrypt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_PubKeyEncrypt(cert, inData);
-            return retVal;
+            return ocx.SOF_PubKeyEncrypt(cert, inData);
         }
         
         public virtual string SOF_PriKeyDecrypt(string certID, string inData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_PriKeyDecrypt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_PriKeyDecrypt(certID, inData);
-            return retVal;
+            return ocx.SOF_PriKeyDecrypt(certID, inData);
         }
         
         public virtual string SOF_SignDataByP7(string certID, string inData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_SignDataByP7", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_SignDataByP7(certID, inData);
-            return retVal;
+            return ocx.SOF_SignDataByP7(certID, inData);
         }
         
         /// <summary>
@@ -173,24 +160,21 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_VerifySignedDataByP7", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ocx.SOF_VerifySignedDataByP7(p7Data);
-            return retVal;
+            return ocx.SOF_VerifySignedDataByP7(p7Data);
         }
         
         public virtual string SOF_GetP7SignDataInfo(string p7Data, int infoType) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetP7SignDataInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_GetP7SignDataInfo(p7Data, infoType);
-            return retVal;
+            return ocx.SOF_GetP7SignDataInfo(p7Data, infoType);
         }
         
         public virtual string SOF_SignDataXML(string certID, string inData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_SignDataXML", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_SignDataXML(certID, inData);
-            return retVal;
+            return ocx.SOF_SignDataXML(certID, inData);
         }
         
         /// <summary>
@@ -201,16 +185,14 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_VerifySignedDataXML", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ocx.SOF_VerifySignedDataXML(inData);
-            return retVal;
+            return ocx.SOF_VerifySignedDataXML(inData);
         }
         
         public virtual string SOF_GetXMLSignatureInfo(string xMLSignedData, int infoType) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetXMLSignatureInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_GetXMLSignatureInfo(xMLSignedData, infoType);
-            return retVal;
+            return ocx.SOF_GetXMLSignatureInfo(xMLSignedData, infoType);
         }
         
         /// <summary>
@@ -222,8 +204,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenUSBKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ocx.OpenUSBKey();
-            return retVal;
+            return ocx.OpenUSBKey();
         }
         
         /// <summary>
@@ -233,8 +214,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenFJCAUSBKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ocx.OpenFJCAUSBKey();
-            return retVal;
+            return ocx.OpenFJCAUSBKey();
         }
         
         /// <summary>
@@ -244,8 +224,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenUSBKeyWithPassword", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ocx.OpenUSBKeyWithPassword(password);
-            return retVal;
+            return ocx.OpenUSBKeyWithPassword(password);
         }
         
         /// <summary>
@@ -256,8 +235,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CloseUSBKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ocx.CloseUSBKey();
-            return retVal;
+            return ocx.CloseUSBKey();
         }
         
         /// <summary>
@@ -270,8 +248,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadCertFromKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ocx.ReadCertFromKey();
-            return retVal;
+            return ocx.ReadCertFromKey();
         }
         
         /// <summary>
@@ -281,8 +258,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCertData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.GetCertData();
-            return retVal;
+            return ocx.GetCertData();
         }
         
         /// <summary>
@@ -293,8 +269,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadCertNameFromKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ocx.ReadCertNameFromKey();
-            return retVal;
+            return ocx.ReadCertNameFromKey();
         }
         
         /// <summary>
@@ -304,8 +279,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCertName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.GetCertName();
-            return retVal;
+            return ocx.GetCertName();
         }
         
         /// <summary>
@@ -315,8 +289,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCertSerial", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.GetCertSerial();
-            return retVal;
+            return ocx.GetCertSerial();
         }
         
         /// <summary>
@@ -327,8 +300,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadEncryptCertFromUsbKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ocx.ReadEncryptCertFromUsbKey();
-            return retVal;
+            return ocx.ReadEncryptCertFromUsbKey();
         }
         
         /// <summary>
@@ -338,8 +310,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEncryptCertData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.GetEncryptCertData();
-            return retVal;
+            return ocx.GetEncryptCertData();
         }
         
         /// <summary>
@@ -349,8 +320,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCertExtensionInfoById", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.GetCertExtensionInfoById(cert, id);
-            return retVal;
+            return ocx.GetCertExtensionInfoById(cert, id);
         }
         
         /// <summary>
@@ -361,8 +331,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignDataWithKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ocx.SignDataWithKey(originData);
-            return retVal;
+            return ocx.SignDataWithKey(originData);
         }
         
         /// <summary>
@@ -372,8 +341,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.GetSignData();
-            return retVal;
+            return ocx.GetSignData();
         }
         
         /// <summary>
@@ -383,8 +351,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCertSignatureAlgorithmFromCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.GetCertSignatureAlgorithmFromCert(cert);
-            return retVal;
+            return ocx.GetCertSignatureAlgorithmFromCert(cert);
         }
         
         /// <summary>
@@ -394,8 +361,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastSavedPassword", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.GetLastSavedPassword();
-            return retVal;
+            return ocx.GetLastSavedPassword();
         }
         
         /// <summary>
@@ -405,8 +371,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VALLEMEX_OpenKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ocx.VALLEMEX_OpenKey(password);
-            return retVal;
+            return ocx.VALLEMEX_OpenKey(password);
         }
         
         /// <summary>
@@ -428,8 +393,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VALLEMEX_ExportUserCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.VALLEMEX_ExportUserCert(certType);
-            return retVal;
+            return ocx.VALLEMEX_ExportUserCert(certType);
         }
         
         /// <summary>
@@ -439,8 +403,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VALLEMEX_SignData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.VALLEMEX_SignData(originData);
-            return retVal;
+            return ocx.VALLEMEX_SignData(originData);
         }
         
         /// <summary>
@@ -452,8 +415,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  ocx.SOF_GetVersion(ref puiVersion);
-            return retVal;
+            return ocx.SOF_GetVersion(ref puiVersion);
         }
         
         /// <summary>
@@ -475,8 +437,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetSignMethod", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_GetSignMethod();
-            return retVal;
+            return ocx.SOF_GetSignMethod();
         }
         
         /// <summary>
@@ -498,8 +459,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetEncryptMethod", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_GetEncryptMethod();
-            return retVal;
+            return ocx.SOF_GetEncryptMethod();
         }
         
         /// <summary>
@@ -511,8 +471,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GenRandom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_GenRandom(randomLen);
-            return retVal;
+            return ocx.SOF_GenRandom(randomLen);
         }
         
         /// <summary>
@@ -522,8 +481,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetUserList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_GetUserList();
-            return retVal;
+            return ocx.SOF_GetUserList();
         }
         
         /// <summary>
@@ -535,8 +493,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_ChangePassWd", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ocx.SOF_ChangePassWd(certID, oldPassWd, newPassWd);
-            return retVal;
+            return ocx.SOF_ChangePassWd(certID, oldPassWd, newPassWd);
         }
         
         /// <summary>
@@ -548,8 +505,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_Login", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  ocx.SOF_Login(certID, passWd, ref nRetryCount);
-            return retVal;
+            return ocx.SOF_Login(certID, passWd, ref nRetryCount);
         }
         
         /// <summary>
@@ -560,8 +516,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_CheckSupport", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  ocx.SOF_CheckSupport();
-            return retVal;
+            return ocx.SOF_CheckSupport();
         }
         
         /// <summary>
@@ -571,8 +526,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_ExportUserCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_ExportUserCert(certID);
-            return retVal;
+            return ocx.SOF_ExportUserCert(certID);
         }
         
         /// <summary>
@@ -582,8 +536,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_ExportExChangeUserCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_ExportExChangeUserCert(certID);
-            return retVal;
+            return ocx.SOF_ExportExChangeUserCert(certID);
         }
         
         /// <summary>
@@ -593,8 +546,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetCertInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_GetCertInfo(cert, infoType);
-            return retVal;
+            return ocx.SOF_GetCertInfo(cert, infoType);
         }
         
         /// <summary>
@@ -604,8 +556,7 @@ namespace AxevneNia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetCertInfoByOid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  ocx.SOF_GetCertInfoByOid(cert);
-            return retVal;
+            return ocx.SOF_GetCertInfoByOid(cert);
         }
         /// <summary>
         /// Builds the event sink and connects it to the control's event interface. The multicaster
